@@ -27,8 +27,7 @@ namespace mrvwreq_
 			try
 			{
 				// Null means this hook supplies no control for the ID.
-				IControl oControl=null;
-				return oControl;
+				return null;
 			}
             
 			
@@ -56,8 +55,7 @@ namespace mrvwreq_
 			try
 			{
 				// An empty string is returned for every link, item and instance.
-				String sValue = "";
-				return sValue;
+				return "";
 			}
             
 			
@@ -116,8 +114,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				IGlobalVariable oVariable=null;
-				return oVariable;
+				return null;
 			}
             
 			
@@ -165,8 +162,7 @@ namespace mrvwreq_
 			{
 				// One instance is reported for every link and data item, whatever the names passed
 				// in.
-				Int64 Instance = 1;
-				return Instance;
+				return 1;
 			}
 
 			
@@ -293,12 +289,10 @@ namespace mrvwreq_
 
 		public String GetDisplayURL(String sTabName)
 		{
-			// Declared outside the try block, unlike in GetDisplayURL_Start, but the returned
-			// value is the same empty string.
-			String sDisplayURL ="";
+			// The same empty string as GetDisplayURL_Start: no display URL for any tab.
 			try
 			{
-				return sDisplayURL;
+				return "";
 			}
 			
 		    
@@ -884,8 +878,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             
             catch(System.Exception oException)
@@ -899,8 +892,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             
             catch(System.Exception oException)
@@ -914,8 +906,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
 
             catch (System.Exception oException)
@@ -929,8 +920,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
 
             catch (System.Exception oException)
@@ -944,8 +934,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
 
             catch (System.Exception oException)
@@ -959,8 +948,7 @@ namespace mrvwreq_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
 
             catch (System.Exception oException)
@@ -977,8 +965,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
             
 			
@@ -999,8 +986,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				String sValue = "";
-				return sValue;
+				return "";
 			}
             
 			
@@ -1022,8 +1008,7 @@ namespace mrvwreq_
 		
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
 
 
@@ -1045,8 +1030,7 @@ namespace mrvwreq_
 
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
 
 
@@ -1068,8 +1052,7 @@ namespace mrvwreq_
 
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
 
 
@@ -1091,8 +1074,7 @@ namespace mrvwreq_
 
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
 
 
@@ -1116,8 +1098,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				Int64 Instance = 1;
-				return Instance;
+				return 1;
 			}
 
 			
@@ -1139,8 +1120,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				Int64 Instance = 1;
-				return Instance;
+				return 1;
 			}
 
 			
@@ -1162,8 +1142,7 @@ namespace mrvwreq_
         {
             try
             {
-                Int64 Instance = 1;
-                return Instance;
+                return 1;
             }
 
 
@@ -1184,8 +1163,7 @@ namespace mrvwreq_
         {
             try
             {
-                Int64 Instance = 1;
-                return Instance;
+                return 1;
             }
 
 
@@ -1206,8 +1184,7 @@ namespace mrvwreq_
         {
             try
             {
-                Int64 Instance = 1;
-                return Instance;
+                return 1;
             }
 
 
@@ -1228,8 +1205,7 @@ namespace mrvwreq_
         {
             try
             {
-                Int64 Instance = 1;
-                return Instance;
+                return 1;
             }
 
 
@@ -1370,8 +1346,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				IGlobalVariable oVariable=null;
-				return oVariable;
+				return null;
 			}
             
 			
@@ -1390,8 +1365,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				IGlobalVariable oVariable=null;
-				return oVariable;
+				return null;
 			}
             
 			
@@ -2203,15 +2177,14 @@ namespace mrvwreq_
 			}
 		}
         /// <summary>
-        /// Declared before the try block, but the result is the same null for every name.
+        /// Returns the same null for every name.
         /// </summary>
         public object GetContextValue_End(ref string sContextName, ref Dictionary<String,Object> htContextItems)
         {
-			 object oObject=null;
             try
             {
 
-               return oObject;																			
+               return null;																			
             }
 
             catch (System.Exception oException)
@@ -2224,11 +2197,10 @@ namespace mrvwreq_
         
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-			 object oObject=null;
             try
             {
 
-               return oObject;																			
+               return null;																			
             }
 
             catch (System.Exception oException)
@@ -2241,11 +2213,10 @@ namespace mrvwreq_
         
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<String,Object> htContextItems, ref Exception ex)
         {
-            object oObject=null;
             try
             {
 
-                return oObject;																			
+                return null;																			
             }
 
             catch (System.Exception oException)
@@ -2258,12 +2229,11 @@ namespace mrvwreq_
         
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object oObject=null;
 			
             try
             {
 
-                return oObject;																			
+                return null;																			
             }
 
             catch (System.Exception oException)
@@ -2546,8 +2516,7 @@ namespace mrvwreq_
 		{
 			try
 			{
-				String sDisplayURL ="";
-				return sDisplayURL;
+				return "";
 			}
 			
 		    
@@ -2570,8 +2539,7 @@ namespace mrvwreq_
 			
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
 
 
@@ -2592,8 +2560,7 @@ namespace mrvwreq_
 			
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
 
             catch (System.Exception oException)
