@@ -2036,7 +2036,7 @@ namespace mrvwreq_
                 // class.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception Ex)
+            catch (Exception)
             { }
         }
         #endregion
