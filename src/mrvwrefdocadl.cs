@@ -3,13 +3,9 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
-using Ramco.VW.RT.IOProfiles;
-using System.Data.Odbc;
 using System.Collections;
 using System.Collections.Generic;
-using System.Web.Security;
 using System.Web;
-using System.Xml.XPath;
 using Plf.Ramco.WebCallout.Interface;
 namespace mrvwreq_
 {

@@ -6,7 +6,6 @@ using Ramco.VW.RT.Web.Core;
 using System.Web;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web;
 using Plf.Ramco.WebCallout.Interface;
 namespace mrvwreq_
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using System.Web;
-using System.Web.UI;
 
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
