@@ -11,7 +11,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 /// <summary>
 /// Does the web platform's part for one screen request: puts a session manager into the HTTP
-/// session, creates the hook named on the command line by its class name and calls it for each job.
+/// session, creates the hook named on the command line by its class name and calls it at each step.
 /// Usage: example HOOK CONTROLID EVENTNAME, HOOK being mrvwrefdocadl, mrvwreqent or mrvwreqmain.
 /// </summary>
 public static class Program

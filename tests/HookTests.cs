@@ -10,8 +10,8 @@ using Ramco.VW.RT.Web.Core;
 using Xunit;
 
 /// <summary>
-/// One test a job of ../shared/JOBS.md for each hook, created and called through the platform's
-/// interfaces as example/ does it.
+/// Tests of what each hook answers at each step of a screen request, the hook created and called
+/// through the platform's interfaces as example/ does it.
 /// </summary>
 public class HookTests
 {
